@@ -14,8 +14,8 @@ namespace RimWorld
         {
             Map map = (Map)parms.target;
             IntVec3 intVec = DropCellFinder.RandomDropSpot(map);
-            PawnKindDef humanlike = PawnKindDef.Named("SpaceGreatBear");
-            PawnGenerationRequest request = new PawnGenerationRequest(humanlike, null, PawnGenerationContext.NonPlayer, null, false, false, false, false, true, false, 1f, false, true, true, null, null, null, null, null, null);
+            PawnKindDef bearKind = PawnKindDef.Named("SpaceGreatBear");
+            PawnGenerationRequest request = new PawnGenerationRequest(bearKind, null, PawnGenerationContext.NonPlayer, null, false, false, false, false, true, false, 1f, false, true, true, null, null, null, null, null, null);
             Pawn pawn = PawnGenerator.GeneratePawn(request);
             // The bear is forced downed before it is placed, so it lands helpless.
             HealthUtility.GiveInjuriesToForceDowned(pawn);
