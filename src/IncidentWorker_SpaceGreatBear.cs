@@ -13,7 +13,7 @@ namespace RimWorld
         public override bool TryExecute(IncidentParms parms)
         {
             Map map = (Map)parms.target;
-            IntVec3 intVec = DropCellFinder.RandomDropSpot(map);
+            IntVec3 dropSpot = DropCellFinder.RandomDropSpot(map);
             PawnKindDef bearKind = PawnKindDef.Named("SpaceGreatBear");
             PawnGenerationRequest request = new PawnGenerationRequest(bearKind, null, PawnGenerationContext.NonPlayer, null, false, false, false, false, true, false, 1f, false, true, true, null, null, null, null, null, null);
             Pawn pawn = PawnGenerator.GeneratePawn(request);
@@ -24,13 +24,13 @@ namespace RimWorld
             // Relations to colonists are appended to the letter text before the letter is sent, or
             // they would be left out.
             PawnRelationUtility.TryAppendRelationsWithColonistsInfo(ref text2, ref text, pawn);
-            Find.LetterStack.ReceiveLetter(text, text2, LetterType.BadNonUrgent, new TargetInfo(intVec, map, false), null);
+            Find.LetterStack.ReceiveLetter(text, text2, LetterType.BadNonUrgent, new TargetInfo(dropSpot, map, false), null);
             ActiveDropPodInfo activeDropPodInfo = new ActiveDropPodInfo();
             activeDropPodInfo.SingleContainedThing = pawn;
             // The pod opens after 180 ticks, so the letter arrives before the bear is released.
             activeDropPodInfo.openDelay = 180;
             activeDropPodInfo.leaveSlag = true;
-            DropPodUtility.MakeDropPodAt(intVec, map, activeDropPodInfo);
+            DropPodUtility.MakeDropPodAt(dropSpot, map, activeDropPodInfo);
             // Always reports success; there is no failure path.
             return true;
         }
