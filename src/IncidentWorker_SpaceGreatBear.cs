@@ -19,12 +19,12 @@ namespace RimWorld
             Pawn pawn = PawnGenerator.GeneratePawn(request);
             // The bear is forced downed before it is placed, so it lands helpless.
             HealthUtility.GiveInjuriesToForceDowned(pawn);
-            string text = "嘎嗷？！".Translate();
-            string text2 = "哇哈哈哈哈，宝宝要把你们全部吃掉！嘎嗷？！呜宝宝的屁股...".Translate();
+            string label = "嘎嗷？！".Translate();
+            string text = "哇哈哈哈哈，宝宝要把你们全部吃掉！嘎嗷？！呜宝宝的屁股...".Translate();
             // Relations to colonists are appended to the letter text before the letter is sent, or
             // they would be left out.
-            PawnRelationUtility.TryAppendRelationsWithColonistsInfo(ref text2, ref text, pawn);
-            Find.LetterStack.ReceiveLetter(text, text2, LetterType.BadNonUrgent, new TargetInfo(dropSpot, map, false), null);
+            PawnRelationUtility.TryAppendRelationsWithColonistsInfo(ref text, ref label, pawn);
+            Find.LetterStack.ReceiveLetter(label, text, LetterType.BadNonUrgent, new TargetInfo(dropSpot, map, false), null);
             ActiveDropPodInfo activeDropPodInfo = new ActiveDropPodInfo();
             activeDropPodInfo.SingleContainedThing = pawn;
             // The pod opens after 180 ticks, so the letter arrives before the bear is released.
